@@ -41,7 +41,7 @@ namespace su_net_vw
                                 // With only one argument this throws IndexOutOfRangeException,
                                 // which the catch reports in a message box.
                                 form.xmlFile = args[1];
-                                form.decimalCharacter = Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToString();
+                                form.decimalCharacter = Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator;
                                 form.formType = 100;
                                 Application.Run(form);
                             }
@@ -50,7 +50,7 @@ namespace su_net_vw
                             {
                                 Form1 form = new Form1();
                                 form.xmlFile = args[1];
-                                form.decimalCharacter = Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToString();
+                                form.decimalCharacter = Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator;
                                 form.formType = 101;
                                 Application.Run(form);
                             }
